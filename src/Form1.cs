@@ -37,9 +37,8 @@ namespace WindowsApplication73 {
             // The pointer is the top-left corner of a 100 by 150 box, so at (10,20) the oval
             // reaches (110,170).
             path.AddEllipse(e.X, e.Y, 100, 150);
-            // Invalidate only queues a repaint that runs after this handler, so the next paint
-            // erases the old oval.
-            this.Invalidate();
+            // Refresh invalidates and paints at once, so the old oval is erased before the new one is filled.
+            this.Refresh();
             g.FillPath(Brushes.Red, path);
         }
     }
