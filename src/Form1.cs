@@ -40,6 +40,8 @@ namespace WindowsApplication73 {
             // Refresh invalidates and paints at once, so the old oval is erased before the new one is filled.
             this.Refresh();
             g.FillPath(Brushes.Red, path);
+            g.Dispose();
+            path.Dispose();
         }
     }
 }
